@@ -1,0 +1,33 @@
+using System.IO;
+using System.Reflection;
+using BepInEx;
+using HarmonyLib;
+using OtherLoader;
+using UnityEngine;
+
+namespace Evrevio.Beretta1301
+{
+    [BepInPlugin(MyPluginInfo.PLUGIN_GUID, MyPluginInfo.PLUGIN_NAME, MyPluginInfo.PLUGIN_VERSION)]
+    public partial class Beretta1301Plugin : BaseUnityPlugin
+    {
+        /// <summary>
+        /// Content bundles are located next to this plugin's DLL, whatever folder it was installed
+        /// into.
+        /// </summary>
+        private static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+
+        private void Awake()
+        {
+            Logger = base.Logger;
+            LoadAssets();
+        }
+
+        private void LoadAssets()
+        {
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Evrevio.Beretta1301");
+            // Harmony patches are applied before content registration, so any patched game code is
+            // already in place when the loader processes this plugin's bundle.
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Evrevio.Beretta1301", "", "", "nik_b1301", "");
+        }
+    }
+}
