@@ -7,9 +7,18 @@ using UnityEngine;
 
 namespace Evrevio.Beretta1301
 {
+    internal static class MyPluginInfo
+    {
+        public const string PLUGIN_GUID = "Evrevio.Beretta1301";
+        public const string PLUGIN_NAME = "Beretta1301";
+        public const string PLUGIN_VERSION = "1.0.0";
+    }
+
     [BepInPlugin(MyPluginInfo.PLUGIN_GUID, MyPluginInfo.PLUGIN_NAME, MyPluginInfo.PLUGIN_VERSION)]
     public partial class Beretta1301Plugin : BaseUnityPlugin
     {
+        internal static new BepInEx.Logging.ManualLogSource Logger;
+
         /// <summary>
         /// Content bundles are located next to this plugin's DLL, whatever folder it was installed
         /// into.
