@@ -33,10 +33,10 @@ namespace Evrevio.Beretta1301
 
         private void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Evrevio.Beretta1301");
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), MyPluginInfo.PLUGIN_GUID);
             // Harmony patches are applied before content registration, so any patched game code is
             // already in place when the loader processes this plugin's bundle.
-            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Evrevio.Beretta1301", "", "", "nik_b1301", "");
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, MyPluginInfo.PLUGIN_GUID, "", "", "nik_b1301", "");
         }
     }
 }
